@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using Poker.Interface.Communication;
+using Poker.Interface.Metier;
+
+namespace Poker.Interface.Communication
+{
+    public interface IBotPoker :ICallBack
+    {
+        /// <summary>
+        /// Supplies the server, this bot's connection identifier, its own player and all players.
+        /// </summary>
+        void Initialiser(IServeur serveur, System.Guid identifiantConnexion, Joueur bot, List<Joueur> listeJoueurs);
+    }
+}
