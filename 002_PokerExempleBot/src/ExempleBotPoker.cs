@@ -11,6 +11,9 @@ namespace Poker.ExempleBot
     /// </summary>
     public class ExempleBotPoker : BotPokerBase
     {
+        private Random _rand;
+        private int _choixPasse;
+
         public ExempleBotPoker() : base()
         {
            

@@ -1,0 +1,9 @@
+namespace Poker.Interface.Metier
+{
+    /// <summary>
+    /// Carte à jouer
+    /// </summary>
+    public class CartePoker
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Poker.Interface.Metier
+{
+    /// <summary>
+    /// Combinaison de cartes
+    /// </summary>
+    public class Combinaison
+    {
+    }
+}

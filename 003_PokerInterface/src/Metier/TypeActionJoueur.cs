@@ -1,0 +1,12 @@
+namespace Poker.Interface.Metier
+{
+    /// <summary>
+    /// Type d'une action de joueur
+    /// </summary>
+    public enum TypeActionJoueur
+    {
+        Abandon,
+        Miser,
+        AllIn
+    }
+}
