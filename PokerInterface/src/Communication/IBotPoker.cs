@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Poker.Interface.Communication;
 using Poker.Interface.Metier;
 
 namespace Poker.Interface.Communication
@@ -10,6 +9,6 @@ namespace Poker.Interface.Communication
         /// <summary>
         /// Supplies the server, this bot's connection identifier, its own player and all players.
         /// </summary>
-        void Initialiser(IServeur serveur, System.Guid identifiantConnexion, Joueur bot, List<Joueur> listeJoueurs);
+        void Initialiser(IServeur serveur, Guid identifiantConnexion, Joueur bot, List<Joueur> listeJoueurs);
     }
 }
